@@ -66,4 +66,22 @@ public class YearWiseDbContextTests
         using var direct = Open(year);
         Assert.Single(direct.Branches);
     }
+
+    [Fact]
+    public void DeviceCommandsAreStoredWithOrWithoutATargetDevice()
+    {
+        var year = NewYearFile();
+        using (var context = Open(year))
+        {
+            context.Database.EnsureCreated();
+            context.DeviceCommands.Add(new DeviceCommand());
+            context.DeviceCommands.Add(new DeviceCommand { AttendanceDeviceId = 7, EOperation = 3 });
+            context.SaveChanges();
+        }
+
+        using var read = Open(year);
+        var commands = read.DeviceCommands.OrderBy(c => c.DeviceCommandId).ToList();
+        Assert.Equal([null, 7], commands.Select(c => c.AttendanceDeviceId));
+        Assert.Equal([null, 3], commands.Select(c => c.EOperation));
+    }
 }

@@ -67,6 +67,8 @@ public partial class YearWiseDbContext : DbContext
 
     public virtual DbSet<Designation> Designations { get; set; }
 
+    public virtual DbSet<DeviceCommand> DeviceCommands { get; set; }
+
     public virtual DbSet<DeviceRegistration> DeviceRegistrations { get; set; }
 
     public virtual DbSet<Division> Divisions { get; set; }
