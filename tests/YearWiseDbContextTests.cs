@@ -8,7 +8,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Tests;
 
 public class YearWiseDbContextTests
 {
-    private static string NewYearFile() => $"Data Source={Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db")}";
+    private static string NewYearConnection() => $"Data Source={Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db")}";
 
     private static YearWiseDbContext Open(string connection) =>
         new(new DbContextOptionsBuilder().UseSqlite(connection).Options);
@@ -19,7 +19,7 @@ public class YearWiseDbContextTests
         var sets = typeof(YearWiseDbContext).GetProperties()
             .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
             .Select(p => p.Name).Order().ToList();
-        using var context = Open(NewYearFile());
+        using var context = Open(NewYearConnection());
 
         Assert.True(context.Database.EnsureCreated());
         Assert.Equal(sets, context.Model.GetEntityTypes().Select(e => e.GetTableName()).Order());
@@ -30,7 +30,7 @@ public class YearWiseDbContextTests
     [Fact]
     public void TheConnectionAlonePicksTheYear()
     {
-        string year2025 = NewYearFile(), year2026 = NewYearFile();
+        string year2025 = NewYearConnection(), year2026 = NewYearConnection();
         using (var context = Open(year2025))
         {
             context.Database.EnsureCreated();
@@ -51,7 +51,7 @@ public class YearWiseDbContextTests
     [Fact]
     public void ContainerResolvesTheContextOnItsConnection()
     {
-        var year = NewYearFile();
+        var year = NewYearConnection();
         using var provider = new ServiceCollection()
             .AddDbContext<YearWiseDbContext>(o => o.UseSqlite(year))
             .BuildServiceProvider();
@@ -70,7 +70,7 @@ public class YearWiseDbContextTests
     [Fact]
     public void DeviceCommandsAreStoredWithOrWithoutATargetDevice()
     {
-        var year = NewYearFile();
+        var year = NewYearConnection();
         using (var context = Open(year))
         {
             context.Database.EnsureCreated();
